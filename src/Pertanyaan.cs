@@ -156,6 +156,7 @@ public partial class Pertanyaan : MonoBehaviour
 
         jumlahBenar = 0;
 
+        tambahPertanyaan();
         isiPertanyaan();
 
         txtPoint.text = "" + point;
@@ -619,7 +620,7 @@ public partial class Pertanyaan : MonoBehaviour
         hargaLimaPuluh = 0;
         hargaAsk = 0;
         hargaSwap = 0;
-        trueAnswer = 0;
+        jumlahBenar = 0;
 
         StartCoroutine(waitPertanyaanSelanjutnya());
     }
