@@ -313,8 +313,11 @@ namespace UnityEngine
             Time.deltaTime = deltaTime;
             held = keys;
             var behaviours = objects.Where(o => o.activeSelf).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
-            foreach (var behaviour in behaviours.Where(started.Add))
-                Call(behaviour, "Start");
+            foreach (var behaviour in behaviours)
+            {
+                if (started.Add(behaviour))
+                    Call(behaviour, "Start");
+            }
             foreach (var behaviour in behaviours)
                 Call(behaviour, "Update");
             foreach (var routine in routines.ToList())
