@@ -38,9 +38,10 @@ while (!FrameLoop.QuitRequested)
     // As in Unity, a frame counts for at most a third of a second.
     FrameLoop.Step((float)Math.Min((now - last).TotalSeconds, 1 / 3.0), keys.ToArray());
     last = now;
-    if (typed || scene.Shown() != shown)
+    var nowShown = scene.Shown();
+    if (typed || nowShown != shown)
     {
-        shown = scene.Shown();
+        shown = nowShown;
         Console.WriteLine(scene.Screen());
     }
     if (lines.IsCompleted)
