@@ -1090,6 +1090,7 @@ public partial class Pertanyaan : MonoBehaviour
         if (FB.IsLoggedIn)
         {
             FB.LogOut();
+            PlayerPrefs.SetInt("cekUserFbPrefs", 0);
             enableDisableBtnAction(false);
         }
         else

@@ -70,6 +70,14 @@ public class FacebookTests : Round
         Assert.Contains("to app_non_users", Printed);
         game.menuFbAction("CHALLANGE FRIENDS");
         Assert.Contains("to app_users", Printed);
+
+        // Logged out from the dialog: the score is no longer posted, the login dialog comes instead.
+        game.FBLogin();
+        game.onClickActionBtn();
+        var before = Printed.Length;
+        game.menuFbAction("SAVE SCORE");
+        Assert.DoesNotContain("/me/scores", Printed.Substring(before));
+        Assert.Contains("[animation] FbloginDialog: tr_loginDialog_in", Printed.Substring(before));
     }
 
     [Fact]
