@@ -120,37 +120,26 @@ namespace UnityEngine
     {
     }
 
+    // Nothing is drawn, so the picture's size and area are not kept.
     public struct Rect
     {
-        public float x, y, width, height;
-
         public Rect(float x, float y, float width, float height)
         {
-            this.x = x;
-            this.y = y;
-            this.width = width;
-            this.height = height;
         }
     }
 
     public class Texture2D
     {
-        public readonly int width, height;
-
         public Texture2D(int width, int height)
         {
-            this.width = width;
-            this.height = height;
         }
     }
 
     public class Sprite
     {
-        internal Texture2D texture;
-
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
-            return new Sprite { texture = texture };
+            return new Sprite();
         }
     }
 
