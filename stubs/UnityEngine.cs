@@ -361,7 +361,7 @@ namespace UnityEngine
     }
 }
 
-// Pertanyaan.2.cs names these namespaces and uses nothing in them.
+// Pertanyaan.Actions.cs names these namespaces and uses nothing in them.
 namespace UnityEngine.SocialPlatforms
 {
     interface ISocialPlatform
