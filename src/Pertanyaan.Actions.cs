@@ -210,7 +210,7 @@ public partial class Pertanyaan : MonoBehaviour {
             if (FacebookManager.Instance.ProfileName != null) {
                 UserNameAction = DialogUsernameAction.GetComponent<Text>();
                 UserNameAction.text = "Hi, " + FacebookManager.Instance.ProfileName + ",\n Your Score is " + score + "\n Let's Save and Challange Your Friend now";
-                PlayerPrefs.SetString("namaUserPrefs",FacebookManager.Instance.ProfileName.ToString());
+                PlayerPrefs.SetString("namaUserPrefs",FacebookManager.Instance.ProfileName);
             }
             else
                 StartCoroutine("WaitForProfileNameAction");

@@ -419,11 +419,11 @@ public partial class Pertanyaan : MonoBehaviour
     {
         // The chosen button stays dark for 2 seconds before the answer is judged.
         yield return new WaitForSeconds(2);
-        Debug.Log("" + pilihanA.GetComponent<Text>().text);
+        Debug.Log("" + pilihanA.text);
         Debug.Log(benarPilihan);
         // The match is by displayed text, so any option whose label equals benarPilihan counts as
         // correct.
-        if (pilihanA.GetComponent<Text>().text.ToString() == benarPilihan)
+        if (pilihanA.text == benarPilihan)
         {
             jumlahBenar++;
             point = point + 20;
@@ -464,9 +464,9 @@ public partial class Pertanyaan : MonoBehaviour
     IEnumerator WaitAndShootB()
     {
         yield return new WaitForSeconds(2);
-        Debug.Log("" + pilihanB.GetComponent<Text>().text);
+        Debug.Log("" + pilihanB.text);
         Debug.Log(benarPilihan);
-        if (pilihanB.GetComponent<Text>().text.ToString() == benarPilihan)
+        if (pilihanB.text == benarPilihan)
         {
             jumlahBenar++;
             point = point + 20;
@@ -504,9 +504,9 @@ public partial class Pertanyaan : MonoBehaviour
     IEnumerator WaitAndShootC()
     {
         yield return new WaitForSeconds(2);
-        Debug.Log("" + pilihanC.GetComponent<Text>().text);
+        Debug.Log("" + pilihanC.text);
         Debug.Log(benarPilihan);
-        if (pilihanC.GetComponent<Text>().text.ToString() == benarPilihan)
+        if (pilihanC.text == benarPilihan)
         {
             jumlahBenar++;
             point = point + 20;
@@ -544,9 +544,9 @@ public partial class Pertanyaan : MonoBehaviour
     IEnumerator WaitAndShootD()
     {
         yield return new WaitForSeconds(2);
-        Debug.Log("" + pilihanD.GetComponent<Text>().text);
+        Debug.Log("" + pilihanD.text);
         Debug.Log(benarPilihan);
-        if (pilihanD.GetComponent<Text>().text.ToString() == benarPilihan)
+        if (pilihanD.text == benarPilihan)
         {
             jumlahBenar++;
             point = point + 20;
@@ -701,25 +701,25 @@ public partial class Pertanyaan : MonoBehaviour
 
             // Only pilihanku1 and the chosen salahPilihan stay visible. Every other option is
             // blanked and disabled until pertanyaanSelanjutnya() re-enables all four buttons.
-            if (pilihanA.GetComponent<Text>().text.ToString() != pilihanku1 && pilihanA.GetComponent<Text>().text.ToString() != salahPilihan)
+            if (pilihanA.text != pilihanku1 && pilihanA.text != salahPilihan)
             {
                 pilihanA.text = "";
                 btnA.interactable = false;
             }
 
-            if (pilihanB.GetComponent<Text>().text.ToString() != pilihanku1 && pilihanB.GetComponent<Text>().text.ToString() != salahPilihan)
+            if (pilihanB.text != pilihanku1 && pilihanB.text != salahPilihan)
             {
                 pilihanB.text = "";
                 btnB.interactable = false;
             }
 
-            if (pilihanC.GetComponent<Text>().text.ToString() != pilihanku1 && pilihanC.GetComponent<Text>().text.ToString() != salahPilihan)
+            if (pilihanC.text != pilihanku1 && pilihanC.text != salahPilihan)
             {
                 pilihanC.text = "";
                 btnC.interactable = false;
             }
 
-            if (pilihanD.GetComponent<Text>().text.ToString() != pilihanku1 && pilihanD.GetComponent<Text>().text.ToString() != salahPilihan)
+            if (pilihanD.text != pilihanku1 && pilihanD.text != salahPilihan)
             {
                 pilihanD.text = "";
                 btnD.interactable = false;
@@ -759,24 +759,24 @@ public partial class Pertanyaan : MonoBehaviour
     {
         list = new List<string>();
 
-        if (pilihanA.GetComponent<Text>().text.ToString() != pilihanku1)
+        if (pilihanA.text != pilihanku1)
         {
-            list.Add(pilihanA.GetComponent<Text>().text.ToString());
+            list.Add(pilihanA.text);
         }
 
-        if (pilihanB.GetComponent<Text>().text.ToString() != pilihanku1)
+        if (pilihanB.text != pilihanku1)
         {
-            list.Add(pilihanB.GetComponent<Text>().text.ToString());
+            list.Add(pilihanB.text);
         }
 
-        if (pilihanC.GetComponent<Text>().text.ToString() != pilihanku1)
+        if (pilihanC.text != pilihanku1)
         {
-            list.Add(pilihanC.GetComponent<Text>().text.ToString());
+            list.Add(pilihanC.text);
         }
 
-        if (pilihanD.GetComponent<Text>().text.ToString() != pilihanku1)
+        if (pilihanD.text != pilihanku1)
         {
-            list.Add(pilihanD.GetComponent<Text>().text.ToString());
+            list.Add(pilihanD.text);
         }
     }
 
@@ -876,10 +876,10 @@ public partial class Pertanyaan : MonoBehaviour
             }
 
             //set Soal ke variable Text
-            TextAsk1.text = pilihanA.GetComponent<Text>().text.ToString();
-            TextAsk2.text = pilihanB.GetComponent<Text>().text.ToString();
-            TextAsk3.text = pilihanC.GetComponent<Text>().text.ToString();
-            TextAsk4.text = pilihanD.GetComponent<Text>().text.ToString();
+            TextAsk1.text = pilihanA.text;
+            TextAsk2.text = pilihanB.text;
+            TextAsk3.text = pilihanC.text;
+            TextAsk4.text = pilihanD.text;
 
             //Spawn random Number to string persen
             int getUrut1 = 0;
@@ -909,7 +909,7 @@ public partial class Pertanyaan : MonoBehaviour
 
             // The option whose label equals benarPilihan always gets the largest share,
             // anArray[3]. If no label matches, the percent texts keep their previous values.
-            if (pilihanA.GetComponent<Text>().text.ToString() == benarPilihan)
+            if (pilihanA.text == benarPilihan)
             {
                 persenAsk1.text = anArray[3] + "%";
                 persenAsk2.text = anArray[2] + "%";
@@ -917,7 +917,7 @@ public partial class Pertanyaan : MonoBehaviour
                 persenAsk4.text = anArray[0] + "%";
 
             }
-            else if (pilihanB.GetComponent<Text>().text.ToString() == benarPilihan)
+            else if (pilihanB.text == benarPilihan)
             {
                 persenAsk1.text = anArray[2] + "%";
                 persenAsk2.text = anArray[3] + "%";
@@ -925,7 +925,7 @@ public partial class Pertanyaan : MonoBehaviour
                 persenAsk4.text = anArray[0] + "%";
 
             }
-            else if (pilihanC.GetComponent<Text>().text.ToString() == benarPilihan)
+            else if (pilihanC.text == benarPilihan)
             {
                 persenAsk1.text = anArray[2] + "%";
                 persenAsk2.text = anArray[0] + "%";
@@ -933,7 +933,7 @@ public partial class Pertanyaan : MonoBehaviour
                 persenAsk4.text = anArray[1] + "%";
 
             }
-            else if (pilihanD.GetComponent<Text>().text.ToString() == benarPilihan)
+            else if (pilihanD.text == benarPilihan)
             {
                 persenAsk1.text = anArray[0] + "%";
                 persenAsk2.text = anArray[2] + "%";
