@@ -202,8 +202,7 @@ public partial class Pertanyaan : MonoBehaviour
     {
 
         //Google Ads
-        GameObject Maingg = GameObject.Find("bg");
-        bScript = Maingg.GetComponent<GoogleAdsTwo>();
+        bScript = GameObject.Find("bg").GetComponent<GoogleAdsTwo>();
 
 
         //Power price change
@@ -855,20 +854,20 @@ public partial class Pertanyaan : MonoBehaviour
 
 
             // A value from 0 to 2, since the upper bound is exclusive.
-            int someInt = UnityEngine.Random.Range(0, 3);
-            if (someInt == 0)
+            int urutanSalah = UnityEngine.Random.Range(0, 3);
+            if (urutanSalah == 0)
             {
                 TextAsk2.text = list[0];
                 TextAsk3.text = list[1];
                 TextAsk4.text = list[2];
             }
-            else if (someInt == 1)
+            else if (urutanSalah == 1)
             {
                 TextAsk2.text = list[1];
                 TextAsk3.text = list[0];
                 TextAsk4.text = list[2];
             }
-            else if (someInt == 2)
+            else if (urutanSalah == 2)
             {
                 TextAsk2.text = list[2];
                 TextAsk3.text = list[1];
@@ -903,42 +902,42 @@ public partial class Pertanyaan : MonoBehaviour
 
             Debug.Log(getUrut1 + " " + getUrut2 + " " + getUrut3 + " " + getUrut4);
 
-            int[] anArray = { getUrut1, getUrut2, getUrut3, getUrut4 };
-            Array.Sort(anArray);
-            Debug.Log(anArray[0] + " " + anArray[1] + " " + anArray[2] + " " + anArray[3]);
+            int[] persenUrut = { getUrut1, getUrut2, getUrut3, getUrut4 };
+            Array.Sort(persenUrut);
+            Debug.Log(persenUrut[0] + " " + persenUrut[1] + " " + persenUrut[2] + " " + persenUrut[3]);
 
             // The option whose label equals benarPilihan always gets the largest share,
-            // anArray[3]. If no label matches, the percent texts keep their previous values.
+            // persenUrut[3]. If no label matches, the percent texts keep their previous values.
             if (pilihanA.text == benarPilihan)
             {
-                persenAsk1.text = anArray[3] + "%";
-                persenAsk2.text = anArray[2] + "%";
-                persenAsk3.text = anArray[1] + "%";
-                persenAsk4.text = anArray[0] + "%";
+                persenAsk1.text = persenUrut[3] + "%";
+                persenAsk2.text = persenUrut[2] + "%";
+                persenAsk3.text = persenUrut[1] + "%";
+                persenAsk4.text = persenUrut[0] + "%";
 
             }
             else if (pilihanB.text == benarPilihan)
             {
-                persenAsk1.text = anArray[2] + "%";
-                persenAsk2.text = anArray[3] + "%";
-                persenAsk3.text = anArray[1] + "%";
-                persenAsk4.text = anArray[0] + "%";
+                persenAsk1.text = persenUrut[2] + "%";
+                persenAsk2.text = persenUrut[3] + "%";
+                persenAsk3.text = persenUrut[1] + "%";
+                persenAsk4.text = persenUrut[0] + "%";
 
             }
             else if (pilihanC.text == benarPilihan)
             {
-                persenAsk1.text = anArray[2] + "%";
-                persenAsk2.text = anArray[0] + "%";
-                persenAsk3.text = anArray[3] + "%";
-                persenAsk4.text = anArray[1] + "%";
+                persenAsk1.text = persenUrut[2] + "%";
+                persenAsk2.text = persenUrut[0] + "%";
+                persenAsk3.text = persenUrut[3] + "%";
+                persenAsk4.text = persenUrut[1] + "%";
 
             }
             else if (pilihanD.text == benarPilihan)
             {
-                persenAsk1.text = anArray[0] + "%";
-                persenAsk2.text = anArray[2] + "%";
-                persenAsk3.text = anArray[1] + "%";
-                persenAsk4.text = anArray[3] + "%";
+                persenAsk1.text = persenUrut[0] + "%";
+                persenAsk2.text = persenUrut[2] + "%";
+                persenAsk3.text = persenUrut[1] + "%";
+                persenAsk4.text = persenUrut[3] + "%";
 
             }
             panelAskAudince.SetActive(true);
