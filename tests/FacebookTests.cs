@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 11 to 14: the Facebook login, the actions behind it, and the profile in the next round.
+// The Facebook login, the actions behind it, and the profile in the next round.
 public class FacebookTests : Round
 {
     [Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 10: the panels and the buttons that leave the screen.
+// The panels and the buttons that leave the screen.
 public class PanelsTests : Round
 {
     [Fact]
@@ -21,7 +21,7 @@ public class PanelsTests : Round
         game.btnKeluarCnacel();
         Assert.False(Shown("pnlKeluar"));
 
-        FrameLoop.Step(1 / 30f, KeyCode.Escape);
+        FrameLoop.Step(Frame, KeyCode.Escape);
         Assert.True(Shown("pnlKeluar"));
 
         game.giveStar();

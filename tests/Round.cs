@@ -14,7 +14,7 @@ using Xunit;
 // in to Facebook, and the frame loop stepped 30 times a second. What the game prints is kept.
 public abstract class Round : IDisposable
 {
-    const float Frame = 1 / 30f;
+    protected const float Frame = 1 / 30f;
     readonly TextWriter console = Console.Out;
     readonly StringWriter output = new StringWriter();
     protected readonly string prefsFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");

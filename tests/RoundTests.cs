@@ -5,7 +5,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Jobs 1 to 9 and 15 to 16 of the round, and the rules they rest on.
+// The round, and the rules it rests on.
 public class RoundTests : Round
 {
     [Fact]
