@@ -23,11 +23,11 @@ public class FacebookManager {
 
 	// Both answers arrive through FB.API; the callers wait until each is set.
 	public void GetProfile() {
-		FB.API("/me?fields=first_name", HttpMethod.GET, DisplayUsername);
-		FB.API("/me/picture?type=square&height=128&width=128", HttpMethod.GET, DisplayProfilePic);
+		FB.API("/me?fields=first_name", HttpMethod.GET, ProfileNameReceived);
+		FB.API("/me/picture?type=square&height=128&width=128", HttpMethod.GET, ProfilePicReceived);
 	}
 
-	void DisplayUsername(IResult result) {
+	void ProfileNameReceived(IResult result) {
 		if (result.Error == null) {
 			ProfileName = "" + result.ResultDictionary["first_name"];
 		}
@@ -36,7 +36,7 @@ public class FacebookManager {
 		}
 	}
 
-	void DisplayProfilePic(IGraphResult result) {
+	void ProfilePicReceived(IGraphResult result) {
 		if (result.Texture != null) {
 			ProfilePic = Sprite.Create(result.Texture, new Rect(0, 0, 128, 128), new Vector2());
 		}
